@@ -1,0 +1,6 @@
+namespace ImageToText.Models;
+
+public class AppStateContent
+{
+    public List<SavedOcrResults> Clipboard { get; set; } = new List<SavedOcrResults>();
+}
