@@ -9,6 +9,8 @@ public static class MauiProgram
     {
         var builder = MauiApp.CreateBuilder();
         builder.Services.AddSingleton<IAppStateService, AppStateService>();
+        var languageDataUrl = Environment.GetEnvironmentVariable("IMAGETOTEXT_TESSDATA_URL") ?? "https://github.com/tesseract-ocr/tessdata/raw/main/";
+        builder.Services.AddSingleton<ITextProviderService>(_ => new TextProviderService(languageDataUrl));
         return builder.Build();
     }
 }
