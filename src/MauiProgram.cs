@@ -11,6 +11,7 @@ public static class MauiProgram
         builder.Services.AddSingleton<IAppStateService, AppStateService>();
         var languageDataUrl = Environment.GetEnvironmentVariable("IMAGETOTEXT_TESSDATA_URL") ?? "https://github.com/tesseract-ocr/tessdata/raw/main/";
         builder.Services.AddSingleton<ITextProviderService>(_ => new TextProviderService(languageDataUrl));
+        builder.Services.AddSingleton<IAdsService, AdsService>();
         return builder.Build();
     }
 }
