@@ -6,9 +6,9 @@ namespace ImageToText.Extensions
     {
         public static string TakeFirstWords(this string source, int numWords = 5)
         {
-            // With five words the quantifier is {4}: one word, then four separator-plus-word
+            // With five words the quantifier is {0,4}: one word, then up to four separator-plus-word
             // pairs, leading punctuation kept.
-            string pattern = @"^\W*\w+(?:\W+\w+){" + $"{numWords-1}" + "}";
+            string pattern = @"^\W*\w+(?:\W+\w+){0," + $"{numWords-1}" + "}";
             Regex regex = new Regex(pattern, RegexOptions.Compiled);
             Match match = regex.Match(source);
             if (match.Success)

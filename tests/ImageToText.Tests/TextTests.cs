@@ -6,10 +6,10 @@ namespace ImageToText.Tests;
 public class TextTests
 {
     [Fact]
-    public void FirstWordsAreFiveByDefaultAndNoneWhenTheTextIsShorter()
+    public void FirstWordsAreFiveByDefaultAndAllWhenTheTextIsShorter()
     {
         Assert.Equal("\"One, two three four five", "\"One, two three four five six".TakeFirstWords());
-        Assert.Equal("", "one two".TakeFirstWords(3));
+        Assert.Equal("one two", "one two".TakeFirstWords(3));
     }
 
     [Fact]
