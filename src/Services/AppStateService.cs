@@ -10,7 +10,7 @@ public class AppStateService : IAppStateService
     /// <summary>
     /// Save and load share this key, so changing it loses existing saved state.
     /// </summary>
-    private readonly string _storagetoken = $"image_to_text_state";
+    private readonly string _storageKey = "image_to_text_state";
     public AppStateContent? AppState { get; private set; } = new AppStateContent();
 
     public AppStateService()
@@ -21,8 +21,8 @@ public class AppStateService : IAppStateService
     {
         if (AppState != null)
         {
-            var tokenContent = JsonSerializer.Serialize(AppState);
-            await SecureStorage.Default.SetAsync(_storagetoken, tokenContent);
+            var stateJson = JsonSerializer.Serialize(AppState);
+            await SecureStorage.Default.SetAsync(_storageKey, stateJson);
         }
     }
 
@@ -39,12 +39,12 @@ public class AppStateService : IAppStateService
 
     public async Task LoadAsync()
     {
-        var tokenContent = await SecureStorage.Default.GetAsync(_storagetoken);
-        if (tokenContent != null)
+        var stateJson = await SecureStorage.Default.GetAsync(_storageKey);
+        if (stateJson != null)
         {
             // A stored JSON null deserializes to null, so fall back to empty state; with nothing
             // stored, the current state stays.
-            AppState = JsonSerializer.Deserialize<AppStateContent>(tokenContent) ?? new AppStateContent();
+            AppState = JsonSerializer.Deserialize<AppStateContent>(stateJson) ?? new AppStateContent();
         }
     }
 }
