@@ -512,8 +512,7 @@ namespace ImageToText.Constants
             int sentenceIndex = (dayOfMonth - 1) % Sentences.Count; // -1 to align with list indexing
             // The index is always in range for a non-empty list because the modulo keeps it below
             // Count.
-            string selectedSentence = Sentences[sentenceIndex];
-            return selectedSentence;
+            return Sentences[sentenceIndex];
         }
 
         /// <summary>
